@@ -1,0 +1,6 @@
+namespace CalibrateSensors
+{
+    public class CalibrateSensorsTest
+    {
+    }
+}
