@@ -106,10 +106,9 @@ namespace CalibrateSensors
             {
                 //Expects two lists
                 inList[0].Clear();
-                // Only inList[0] is cleared before this loop, so inList[1] keeps its old entries
-                // and gets two more each time Provide runs.
                 for (int i = 0; i < 2; i++)
                 {
+                    inList[i].Clear();
                     inList[i].Add(new KnownPosition("Place sensor in position 1", 0, 0, false));
                     inList[i].Add(new KnownPosition("Place sensor in position 2", 90, 0, false));
                 }
