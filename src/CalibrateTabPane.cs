@@ -34,9 +34,9 @@ namespace CalibrateSensors
     public class KnownPositionProvider
     {
         private Type mSensorType;
-        public KnownPositionProvider(Type t)
+        public KnownPositionProvider(Type inSensorType)
         {
-            mSensorType = t;
+            mSensorType = inSensorType;
         }
         /// <summary>
         /// Lets callers check for support first, because Provide throws for any type not listed
